@@ -230,9 +230,10 @@ namespace PMX_Manager
             int target_add = 0;
             if(cmd == pmx.MemWriteCmd)
             {
-                // For a MemWRITE packet, bytes 6 and 7 of the sent packet are read as the target
-                // address, low byte first. For example, 0xBC and 0x02 give 0x02BC, which is 700.
-                target_add = (pmx.tx_packet[6] & 0xFFFF) + ((pmx.tx_packet[7] << 8) & 0xFFFF);
+                // For a MemWRITE packet, packet bytes 6 and 7 (tx_packet[7] and [8], as [0] holds the
+                // length) are the target address, low byte first. For example, 0xBC and 0x02 give
+                // 0x02BC, which is 700.
+                target_add = (pmx.tx_packet[7] & 0xFFFF) + ((pmx.tx_packet[8] << 8) & 0xFFFF);
             }
             string packetName;
             switch (cmd)

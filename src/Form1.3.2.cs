@@ -1,10 +1,5 @@
 using System;
 using System.Windows.Forms;
-using static PMX_Manager.Xml_Writer;
-using static PMX_Manager.Xml_Reader;
-using static PMX_Manager.Servo_Validation;
-using static PMX_Manager.Path_Getter;
-using static PMX_Manager.DispMessage;
 
 namespace PMX_Manager
 {

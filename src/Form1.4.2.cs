@@ -862,7 +862,7 @@ namespace PMX_Manager
             // stays true.
             ReadAllCompleted = true;
             // SystemRead
-            if (!(SystemRead(isHelpCheck: false)))
+            if (!(SystemRead(msgShow: false)))
             {
                 DisplayErrorMessage("SystemREADコマンドの実行に失敗しました。\r\nもう一度Read Allボタンを押してください。");
                 ReadAllCompleted = false;
@@ -870,7 +870,7 @@ namespace PMX_Manager
             }
 
             // 制限値のリード
-            if (!(Limit_Param_Read(isHelpCheck: false)))
+            if (!(Limit_Param_Read(msgShow: false)))
             {
                 DisplayErrorMessage("制限値の読み出しに失敗しました。\r\nもう一度Read Allボタンを押してください。");
                 ReadAllCompleted = false;
@@ -878,7 +878,7 @@ namespace PMX_Manager
             }
 
             // データのREAD
-            if (!(Param_Read(isHelpCheck: false, isMesage0: true)))
+            if (!(Param_Read(msgShow: false, readall: true)))
             {
                 DisplayErrorMessage("各設定値の読み出しに失敗しました。\r\nもう一度Read Allボタンを押してください。");
                 ReadAllCompleted = false;
@@ -904,7 +904,7 @@ namespace PMX_Manager
                 }
             }
             // FirmVer1.1の時 PIDゲイン2,3を読み出し
-            if (FWVersionCheck(1, 1, 0, 0, isHelpCheck: false))
+            if (FWVersionCheck(1, 1, 0, 0, msgShow: false))
             {
                 for (int pidnumber = 4; pidnumber <= 11; pidnumber++)
                 {
@@ -919,9 +919,9 @@ namespace PMX_Manager
             //PIDゲインプリセットを読み出し
             // FirmVer1.0にはコマンドは存在しない
             // FirmVer1.1の時PIDGPREAD(0xB3)送信、受信
-            if (FWVersionCheck(1, 1, 0, 0, isHelpCheck: false))
+            if (FWVersionCheck(1, 1, 0, 0, msgShow: false))
             {
-                if (!(gainPreset_READ(isHelpCheck: false)))
+                if (!(gainPreset_READ(msgShow: false)))
                 {
                     DisplayErrorMessage("PIDゲインプリセットの読み出しに失敗しました。\r\nもう一度Read Allボタンを押してください。");
                     ReadAllCompleted = false;
@@ -931,9 +931,9 @@ namespace PMX_Manager
 
             #region ショートブレーキ指定
             // 対応ファームウェアの時のみ読み出し
-            if (FWVersionCheck(1, 0, 1, 0, isHelpCheck: false))
+            if (FWVersionCheck(1, 0, 1, 0, msgShow: false))
             {
-                if (!(shortBrake_ParamREAD(isHelpCheck: false)))
+                if (!(shortBrake_ParamREAD(msgShow: false)))
                 {
                     DisplayErrorMessage("ショートブレーキ指定の読み出しに失敗しました。\r\nもう一度Read Allボタンを押してください。");
                     ReadAllCompleted = false;
@@ -943,7 +943,7 @@ namespace PMX_Manager
             #endregion
 
             // 制御モードを読み出し
-            if (!(ControlMode_Read(isHelpCheck: false)))
+            if (!(ControlMode_Read(msgShow: false)))
             {
                 DisplayErrorMessage("制御モードの読み出しに失敗しました。\r\nもう一度Read Allボタンを押してください。");
                 ReadAllCompleted = false;
@@ -951,7 +951,7 @@ namespace PMX_Manager
             }
 
             // 応答データモードを読み出し
-            if (!(ReceiveMode_Read(isHelpCheck: false)))
+            if (!(ReceiveMode_Read(msgShow: false)))
             {
                 DisplayErrorMessage("応答データモードの読み出しに失敗しました。\r\nもう一度Read Allボタンを押してください。");
                 ReadAllCompleted = false;
@@ -959,7 +959,7 @@ namespace PMX_Manager
             }
 
             //補間モードを読み出し
-            if (!(getInterpolationControlMode(isHelpCheck: false)))
+            if (!(getInterpolationControlMode(msgShow: false)))
             {
                 DisplayErrorMessage("補間モードの読み出しに失敗しました。\r\nもう一度Read Allボタンを押してください。");
                 ReadAllCompleted = false;
@@ -968,9 +968,9 @@ namespace PMX_Manager
 
             #region LED点灯モード
             // FirmVer1.1の時LEDMREAD(0xB1)送信、受信
-            if (FWVersionCheck(1, 1, 0, 0, isHelpCheck: false))
+            if (FWVersionCheck(1, 1, 0, 0, msgShow: false))
             {
-                if (!(LedMode_ParamREAD(isHelpCheck: false)))
+                if (!(LedMode_ParamREAD(msgShow: false)))
                 {
                     DisplayErrorMessage("LED点灯モードの読み出しに失敗しました。\r\nもう一度Read Allボタンを押してください。");
                     ReadAllCompleted = false;
@@ -1022,31 +1022,31 @@ namespace PMX_Manager
             }
 
             // パラメータの書き込み
-            if (!(Param_Write(isHelpCheck: true)))
+            if (!(Param_Write(allwrite: true)))
             {
                 DisplayErrorMessage("パラメータの書き込みに失敗しました。");
                 return;
             }
 
             // PIDゲインの書き込み
-            if (!(PID_WRITE(PID_TYPE: 0)))
+            if (!(PID_WRITE(mode: 0)))
             {
                 DisplayErrorMessage("PIDパラメータの書き込みに失敗しました。");
                 return;
             }
-            if (!(PID_WRITE(PID_TYPE: 1)))
-            {
-                DisplayErrorMessage("PIDパラメータの書き込みに失敗しました。");
-                return;
-            }
-
-            if (!(PID_WRITE(PID_TYPE: 2)))
+            if (!(PID_WRITE(mode: 1)))
             {
                 DisplayErrorMessage("PIDパラメータの書き込みに失敗しました。");
                 return;
             }
 
-            if (!(PID_WRITE(PID_TYPE: 3)))
+            if (!(PID_WRITE(mode: 2)))
+            {
+                DisplayErrorMessage("PIDパラメータの書き込みに失敗しました。");
+                return;
+            }
+
+            if (!(PID_WRITE(mode: 3)))
             {
                 DisplayErrorMessage("PIDパラメータの書き込みに失敗しました。");
                 return;
@@ -1054,10 +1054,10 @@ namespace PMX_Manager
 
             #region ショートブレーキ指定
             // 対応ファームウェアの時のみ書き込み
-            if (FWVersionCheck(1, 0, 1, 0, isHelpCheck: false))
+            if (FWVersionCheck(1, 0, 1, 0, msgShow: false))
             {
                 // SBRKWREコマンドを送る
-                if (!(shortBrake_ParamWRITE(isHelpCheck: true)))
+                if (!(shortBrake_ParamWRITE(msgShow: true)))
                 {
                     DisplayErrorMessage("モータ制御ブレーキ選択の書き込みに失敗しました。");
                     return;

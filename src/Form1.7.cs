@@ -25,21 +25,31 @@ namespace PMX_Manager
                 return (uint)(reData[num + 3] << 24 & 0xFFFFFFFF) + (uint)(reData[num + 2] << 16 & 0xFFFFFFFF) + (uint)(reData[num + 1] << 8 & 0xFFFFFFFF) + (reData[num] & 0xFFFFFFFF);
             }
             /// <summary>
-            /// Little-endian and not sign-extended: bytes 0x34, 0x12 give 0x1234 = 4660, always
-            /// within 0..65535.
+            /// Little-endian and signed: bytes 0x34, 0x12 give 0x1234 = 4660, and 0xFE, 0xFF give -2.
             /// </summary>
-            public int combine_2ByteData(int num, byte[] reData)
+            public short combine_2ByteData(int num, byte[] reData)
             {
-                return (reData[num + 1] << 8 & 0xFFFF) + (reData[num] & 0xFFFF);
+                return (short)((reData[num + 1] << 8 & 0xFFFF) + (reData[num] & 0xFFFF));
+            }
+            /// <summary>
+            /// Same byte order as combine_2ByteData, not sign-extended: always within 0..65535.
+            /// </summary>
+            public ushort combine_unsigned2ByteData(int num, byte[] reData)
+            {
+                return (ushort)((reData[num + 1] << 8 & 0xFFFF) + (reData[num] & 0xFFFF));
             }
         }
         public struct ServoData
         {
-            public int control_mode;
-            public int control_size;
-            public int receive_mode;
-            public int receive_size;
-            public int servo_id;
+            public int controlMode;
+            public int controlSize;
+            public int receiveMode;
+            public int receiveSize;
+            public int servoID;
+            public int trajectoryMode;
+            public string ProductNum;
+            public string FWversion;
+            public byte[] FWversion_byte;
         }
     }
 }

@@ -10,45 +10,17 @@ namespace PMX_Manager
 {
     public partial class Form1 : Form
     {
-        PMX_Class pmx;
-        Message msgList;
-        public int MemWriteOtion;   //user_data[4]に入れる値
-        ServoData servo1;
-        ServoConditionData DataCombine;
-
-
-        private ComboBox Baudrate_comboBox;
-        private ComboBox Parity_comboBox;
-        private ComboBox setParity_comboBox;
-        private ComboBox setBaudrate_comboBox;
-        private TextBox returnPos_textBox;
-        private TextBox returnSpeed_textBox;
-        private TextBox returnMotorTemp_textBox;
-        private TextBox returnCurrent_textBox;
-        private TextBox returnCpuTemp_textBox;
-        private TextBox returnTorque_textBox;
-        private TextBox returnVoltage_textBox;
-        private TextBox returnMotorOutputtextBox;
-        private CheckBox Parity_checkBox;
-        private CheckBox Baudrate_checkBox;
-        private CheckBox ID_checkBox;
-        private CheckBox ResponseTime_checkBox;
-        private NumericUpDown ID_numericUpDown;
-        private NumericUpDown setResponseTime_numericUpDown;
-        private NumericUpDown setID_numericUpDown;
-        private RadioButton リバースOFF_radioButton;
-        private RadioButton リバースON_radioButton;
-        private RadioButton クローンOFF_radioButton;
-        private RadioButton クローンON_radioButton;
-        private ToolStripProgressBar toolStripProgressBar1;
-        private ToolStripStatusLabel toolStripStatusLabel2;
-        private RadioButton LedMode_Off_radioButton;
-        private RadioButton LedMode_Normal_radioButton;
-        private double[] ConData;
-        private bool ParamAllCheckFlag;        
-        public static Dictionary<string, NumericUpDown> paramNudDict;  //NumericUpDownをディクショナリ化、パーツから値を返せるようにする変数
-        public static Dictionary<string, CheckBox> paramCboxDict;      //CheckBoxをディクショナリ化、パーツから値を返せるようにする変数
-        public static Dictionary<string, int> servoParamAddress;       //パーツ名からサーボのパラメータ格納アドレスを返すための配列
+        public static Dictionary<string, NumericUpDown> paramNudDict = new Dictionary<string, NumericUpDown>();  //NumericUpDownをディクショナリ化、パーツから値を返せるようにする変数
+        public static Dictionary<string, CheckBox> paramCboxDict = new Dictionary<string, CheckBox>();      //CheckBoxをディクショナリ化、パーツから値を返せるようにする変数
+        public static Dictionary<string, int> servoParamAddress = new Dictionary<string, int>();       //パーツ名からサーボのパラメータ格納アドレスを返すための配列
+        Dictionary<string, int> servoInitialValue = new Dictionary<string, int>();                   //パラメータ名から機種ごとの初期値を返す
+        Dictionary<string, string> servoParamStorageArea = new Dictionary<string, string>();         //旧フォーマットのファイルの値を一時的に格納する
+        Dictionary<string, TextBox> LimitTboxDict = new Dictionary<string, TextBox>();               //制限値名からTextBoxを返す
+        Dictionary<string, ComboBox> pidPresetCboxDict = new Dictionary<string, ComboBox>();         //ゲインプリセット名からComboBoxを返す
+        Dictionary<string, CheckBox> baudrateCboxDict = new Dictionary<string, CheckBox>();          //通信速度からSystem Search用のCheckBoxを返す
+        Dictionary<string, CheckBox> parityCboxDict = new Dictionary<string, CheckBox>();            //パリティからSystem Search用のCheckBoxを返す
+        Dictionary<string, RadioButton> sBrakeOnRbuttomDict = new Dictionary<string, RadioButton>(); //ショートブレーキ名からONのRadioButtonを返す
+        Dictionary<string, RadioButton> sBrakeOffRbuttomDict = new Dictionary<string, RadioButton>();//ショートブレーキ名からOFFのRadioButtonを返す
 
 
 
