@@ -105,6 +105,13 @@ namespace PMX_Manager.Tests
             Run(() => onClick.Invoke(target, new object[] { EventArgs.Empty }));
         }
 
+        /// <summary>Chooses the port and presses 接続; the Read All it offers is accepted.</summary>
+        public void Connect(string port)
+        {
+            Do(f => ((Control)typeof(Form1).GetField("COM_comboBox", Members).GetValue(f)).Text = port);
+            Click("ComConnect_button");
+        }
+
         public T Get<T>(string field)
         {
             FieldInfo f = typeof(Form1).GetField(field, Members | BindingFlags.Static);
