@@ -312,13 +312,15 @@ namespace PMX_Manager
                 ClickStep = int.Parse(st.Element(mgr_Element[9]).Value);
                 // ComTimeOut
                 ComTimeOut = int.Parse(st.Element(mgr_Element[10]).Value);
+                serialPort1.ReadTimeout = ComTimeOut;
+                serialPort1.WriteTimeout = ComTimeOut;
                 // InterpolationSettingMax
                 InterpolationControlSettingMax = ushort.Parse(st.Element(mgr_Element[11]).Value);
 
                 // 子フォーム用
                 fm2.ClickStep = int.Parse(st.Element(mgr_Element[9]).Value);
-                // ComTimeOut is only stored here; the serial port timeouts are set from it in
-                // ChangeManagerSettings.
+                // The serial port timeouts are set from ComTimeOut above, and again in
+                // ChangeManagerSettings when the settings change.
                 fm2.ComTimeOut = int.Parse(st.Element(mgr_Element[10]).Value);
                 // ushort.Parse throws for anything outside 0..65535, so the saved value must stay
                 // in that range.

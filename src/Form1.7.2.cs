@@ -459,12 +459,12 @@ namespace PMX_Manager
             int sv3;
 
             id = servo1.servoID;
-            // These fields are read on the worker thread. Because they are parsed from the
-            // controls' Text, a value typed but not yet committed to the control is sent as it
-            // stands.
-            sv1 = int.Parse(setControlValue1_numericUpDown.Text);
-            sv2 = int.Parse(setControlValue2_numericUpDown.Text);
-            sv3 = int.Parse(setControlValue3_numericUpDown.Text);
+            // These fields are read on the worker thread. They are taken from the controls' Value,
+            // which is set before ValueChanged starts this worker; their Text is updated only
+            // after that, on the UI thread, so it may still hold the previous value.
+            sv1 = (int)setControlValue1_numericUpDown.Value;
+            sv2 = (int)setControlValue2_numericUpDown.Value;
+            sv3 = (int)setControlValue3_numericUpDown.Value;
 
             rx_packet = pmx.PMX_MotorWRITE(id, StatusMode, controlMode, controlSize, receiveMode, receiveSize, sv1, sv2, sv3, false);
 

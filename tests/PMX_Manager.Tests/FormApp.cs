@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
@@ -27,27 +28,63 @@ namespace PMX_Manager.Tests
         public readonly List<string> Messages = new List<string>();
         public Func<string, DialogResult> Answer = text => DialogResult.OK;
         public Action<Form> Dialog = dialog => dialog.DialogResult = DialogResult.Cancel;
-        readonly Thread ui;
+        readonly ManualResetEventSlim closed = new ManualResetEventSlim();
         int watching;
+
+        // One UI thread runs every Form1 in turn, as a process has one: Mono's Windows Forms keeps
+        // the thread it reports BackgroundWorker results to in a static field.
+        static readonly BlockingCollection<Action> Work = new BlockingCollection<Action>();
+        static readonly Thread UiThread;
+
+        static FormApp()
+        {
+            UiThread = StartUiThread();
+        }
+
+        static Thread StartUiThread()
+        {
+            var ready = new ManualResetEventSlim();
+            var thread = new Thread(() =>
+            {
+                // As on a program's main thread, Windows Forms installs its own context here, not
+                // keeping one of the test runner's.
+                SynchronizationContext.SetSynchronizationContext(null);
+                new Control().CreateControl();
+                ready.Set();
+                foreach (Action run in Work.GetConsumingEnumerable())
+                {
+                    run();
+                }
+            });
+            thread.IsBackground = true;
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            ready.Wait();
+            return thread;
+        }
 
         public FormApp(string dir = null)
         {
             Dir = dir ?? Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "pmx-" + Guid.NewGuid().ToString("N"))).FullName;
             Environment.CurrentDirectory = Dir;
+            // The folder the program starts from holds its data files, as start makes run/.
+            foreach (string file in Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory, "Servo_InitialValue_*.xml"))
+            {
+                File.Copy(file, Path.Combine(Dir, Path.GetFileName(file)), true);
+            }
             // A new process starts with empty static tables, which Form1_Load fills.
             foreach (FieldInfo table in typeof(Form1).GetFields(BindingFlags.Public | BindingFlags.Static))
             {
                 (table.GetValue(null) as IDictionary)?.Clear();
             }
             var shown = new ManualResetEventSlim();
-            ui = new Thread(() =>
+            Work.Add(() =>
             {
                 Form = new Form1();
                 Form.Shown += (s, e) => shown.Set();
                 Application.Run(Form);
+                closed.Set();
             });
-            ui.SetApartmentState(ApartmentState.STA);
-            ui.Start();
             Assert.True(shown.Wait(60000), "Form1 did not open");
         }
 
@@ -60,7 +97,14 @@ namespace PMX_Manager.Tests
             {
                 if (Interlocked.CompareExchange(ref watching, 1, 0) == 0)
                 {
-                    Form.BeginInvoke((Action)AnswerDialogs);
+                    try
+                    {
+                        Form.BeginInvoke((Action)AnswerDialogs);
+                    }
+                    catch (InvalidOperationException)
+                    {
+                        // the form has closed while f ran
+                    }
                 }
                 Assert.True(clock.ElapsedMilliseconds < timeoutMs, "the form did not finish in time");
                 Thread.Sleep(20);
@@ -74,6 +118,30 @@ namespace PMX_Manager.Tests
                 throw e.InnerException;
             }
         }
+
+        /// <summary>Waits, answering dialogs, until a message that starts with text has been shown.</summary>
+        public void WaitForMessage(string text, int timeoutMs = 60000)
+        {
+            var clock = Stopwatch.StartNew();
+            while (!Read(f => Messages.Any(m => m.StartsWith(text))))
+            {
+                if (Interlocked.CompareExchange(ref watching, 1, 0) == 0)
+                {
+                    Form.BeginInvoke((Action)AnswerDialogs);
+                }
+                Assert.True(clock.ElapsedMilliseconds < timeoutMs, "no message " + text + " among " + string.Join(" | ", Messages));
+                Thread.Sleep(50);
+            }
+            Run(() => null);
+        }
+
+        /// <summary>A Dialog answer that types path into a file dialog and presses its Open or Save button.</summary>
+        public static Action<Form> ChooseFile(string path) => dialog =>
+        {
+            object owner = dialog.GetType().GetField("owner", Members).GetValue(dialog);
+            ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Members).GetValue(owner)).Text = path;
+            ((Button)typeof(FileDialog).GetField("openSaveButton", Members).GetValue(owner)).PerformClick();
+        };
 
         void AnswerDialogs()
         {
@@ -112,6 +180,25 @@ namespace PMX_Manager.Tests
             Click("ComConnect_button");
         }
 
+        /// <summary>Sets a control as a user does: Checked, Value or Text, raising its events.</summary>
+        public void Set(string control, object value)
+        {
+            Do(f =>
+            {
+                object c = typeof(Form1).GetField(control, Members).GetValue(f);
+                string property = c is CheckBox || c is RadioButton ? "Checked" : c is NumericUpDown || c is TrackBar ? "Value" : "Text";
+                c.GetType().GetProperty(property).SetValue(c, value);
+            });
+        }
+
+        /// <summary>What the servo holds at address, read through the form's own PMX_Class.</summary>
+        public byte[] Mem(int address, int size)
+        {
+            PMX_Class pmx = Get<PMX_Class>("pmx");
+            int id = Read(f => (int)((NumericUpDown)typeof(Form1).GetField("ID_numericUpDown", Members).GetValue(f)).Value);
+            return Read(f => pmx.PMX_MemREAD(id, address, size).Skip(6).Take(size).ToArray());
+        }
+
         public T Get<T>(string field)
         {
             FieldInfo f = typeof(Form1).GetField(field, Members | BindingFlags.Static);
@@ -133,12 +220,15 @@ namespace PMX_Manager.Tests
 
         public string Text(string control) => Read(f => ((Control)typeof(Form1).GetField(control, Members).GetValue(f)).Text);
 
+        public T Control<T>(string control) => Get<T>(control);
+
         public void Dispose()
         {
-            if (ui.IsAlive)
+            if (!closed.Wait(100))
             {
+                Run(() => null);
                 Run(() => { Form.Close(); return null; });
-                ui.Join(30000);
+                closed.Wait(30000);
             }
         }
     }
