@@ -158,7 +158,7 @@ namespace PMX_Manager.Tests
         }
 
         [Fact]
-        public void SystemREAD_shows_the_servo_and_SystemWRITE_of_an_ID_and_baud_rate_reconnects_to_it()
+        public void SystemREAD_shows_the_servo_and_SystemWRITE_of_its_line_settings_reconnects_to_it()
         {
             using (var line = new ServoLine())
             using (var app = new FormApp())
@@ -171,15 +171,21 @@ namespace PMX_Manager.Tests
                 app.Set("setID_numericUpDown", 5m);
                 app.Set("Baudrate_checkBox", true);
                 app.Set("setBaudrate_comboBox", "1000000");
+                app.Set("Parity_checkBox", true);
+                app.Set("setParity_comboBox", "Even");
+                app.Set("ResponseTime_checkBox", true);
+                app.Set("setResponseTime_numericUpDown", 50m);
                 app.Click("SystemWRITE_button");
                 Assert.Equal("SystemWRITEコマンドが正常に完了しました。", app.Messages.Last());
                 Assert.Equal("1000000", app.Text("Baudrate_comboBox"));
-                Assert.Equal(1000000, app.Read(f => app.Control<SerialPort>("serialPort1").BaudRate));
+                Assert.Equal(Parity.Even, app.Read(f => app.Control<SerialPort>("serialPort1").Parity));
 
                 app.Set("シリアル番号_textBox", "");
+                app.Set("setResponseTime_numericUpDown", 1m);
                 app.Click("SystemREAD_button");
                 Assert.Equal("SystemREADコマンドが正常に完了しました。", app.Messages.Last());
                 Assert.Equal("20000", app.Text("シリアル番号_textBox"));
+                Assert.Equal(50m, app.Read(f => app.Control<NumericUpDown>("setResponseTime_numericUpDown").Value));
                 Assert.Equal(5m, app.Read(f => app.Control<NumericUpDown>("ID_numericUpDown").Value));
             }
         }
