@@ -164,7 +164,6 @@ namespace PMX_Manager
             CommunicationStatus = false;
             Header_check = true;
             StatusLog = 0;
-            Array.Clear(rx_ttv_packet, 0, rx_ttv_packet.Length);
 
             byte[] rx = new byte[255];
             try

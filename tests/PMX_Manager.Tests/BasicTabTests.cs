@@ -24,7 +24,7 @@ namespace PMX_Manager.Tests
                 {
                     app.Click(button);
                     Assert.Equal(value, app.Mem(330, 1)[0]);
-                    Assert.Equal(Color.LightGreen, app.Read(f => app.Control<Button>(button).BackColor));
+                    Assert.Equal(Color.LightGreen, app.Read(f => app.Get<Button>(button).BackColor));
                 }
                 Assert.Equal("Freeモードの書き込みが完了しました。", app.Status);
             }
@@ -64,7 +64,7 @@ namespace PMX_Manager.Tests
                 app.Connect(line.Port);
                 app.Click("setTorqueON_button");
                 app.Set("setControlValue1_numericUpDown", 9000m);
-                Assert.Equal(9000, app.Read(f => app.Control<TrackBar>("setControlValue1_trackBar").Value));
+                Assert.Equal(9000, app.Read(f => app.Get<TrackBar>("setControlValue1_trackBar").Value));
                 app.Click("MotorWRITE_button");
                 Assert.Equal(9000, Short(app.Mem(700, 2)));
                 Thread.Sleep(400);
@@ -73,7 +73,7 @@ namespace PMX_Manager.Tests
 
                 app.Click("NeutralPosition_button");
                 Assert.Equal(0, Short(app.Mem(700, 2)));
-                Assert.Equal(0m, app.Read(f => app.Control<NumericUpDown>("setControlValue1_numericUpDown").Value));
+                Assert.Equal(0m, app.Read(f => app.Get<NumericUpDown>("setControlValue1_numericUpDown").Value));
                 Assert.Equal("指令値0を実行しました。", app.Status);
             }
         }
@@ -89,13 +89,13 @@ namespace PMX_Manager.Tests
                 app.Set("RealTimeControl_checkBox", true);
                 app.Do(f =>
                 {
-                    TrackBar bar = app.Control<TrackBar>("setControlValue1_trackBar");
+                    TrackBar bar = app.Get<TrackBar>("setControlValue1_trackBar");
                     bar.Value = -4500;
                     typeof(TrackBar).GetMethod("OnScroll", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(bar, new object[] { EventArgs.Empty });
                 });
-                Assert.Equal(-4500m, app.Read(f => app.Control<NumericUpDown>("setControlValue1_numericUpDown").Value));
+                Assert.Equal(-4500m, app.Read(f => app.Get<NumericUpDown>("setControlValue1_numericUpDown").Value));
                 // The write runs on the form's BackgroundWorker; the port is free again when it ends.
-                for (int i = 0; i < 50 && app.Read(f => app.Control<System.ComponentModel.BackgroundWorker>("RealTimeControl_BGWorker").IsBusy); i++)
+                for (int i = 0; i < 50 && app.Read(f => app.Get<System.ComponentModel.BackgroundWorker>("RealTimeControl_BGWorker").IsBusy); i++)
                 {
                     Thread.Sleep(100);
                 }
@@ -114,10 +114,10 @@ namespace PMX_Manager.Tests
                 app.Click("MotorWRITE_button");
                 Assert.StartsWith("MotorWRITEコマンドの実行に失敗しました。", app.Messages.Single());
                 Assert.Contains("トルクスイッチがトルクONになっていません。", app.Text("Log_textBox"));
-                Assert.True(app.Read(f => app.Control<CheckBox>("モード_checkBox").Checked));
+                Assert.True(app.Read(f => app.Get<CheckBox>("モード_checkBox").Checked));
 
                 app.Click("ErrorClear_button");
-                Assert.False(app.Read(f => app.Control<CheckBox>("モード_checkBox").Checked));
+                Assert.False(app.Read(f => app.Get<CheckBox>("モード_checkBox").Checked));
                 Assert.Equal(0, app.Mem(320, 1)[0]);
             }
         }
@@ -153,7 +153,7 @@ namespace PMX_Manager.Tests
 
                 app.Set("Current_checkBox", false);
                 app.Click("ControlMode_Read_button");
-                Assert.True(app.Read(f => app.Control<CheckBox>("Current_checkBox").Checked));
+                Assert.True(app.Read(f => app.Get<CheckBox>("Current_checkBox").Checked));
                 Assert.StartsWith("制御モードの読み出しが完了しました。", app.Status);
             }
         }
@@ -165,8 +165,8 @@ namespace PMX_Manager.Tests
             using (var app = new FormApp())
             {
                 app.Connect(line.Port);
-                bool Enabled(string box) => app.Read(f => app.Control<CheckBox>(box).Enabled);
-                bool Checked(string box) => app.Read(f => app.Control<CheckBox>(box).Checked);
+                bool Enabled(string box) => app.Read(f => app.Get<CheckBox>(box).Enabled);
+                bool Checked(string box) => app.Read(f => app.Get<CheckBox>(box).Checked);
                 Assert.True(Checked("Pos_checkBox"));
                 Assert.False(Enabled("PWM_checkBox"));           // position never goes with PWM
                 app.Set("Current_checkBox", true);
@@ -214,16 +214,16 @@ namespace PMX_Manager.Tests
                 app.Connect(line.Port);
                 string[] boxes = { "rePos_checkBox", "reSpeed_checkBox", "reCurrent_checkBox", "reTorque_checkBox", "rePWM_checkBox", "reMTemp_checkBox", "reCTemp_checkBox", "reVoltage_checkBox" };
                 app.Click("ReceiveMode_AllCheck_button");
-                Assert.True(boxes.All(b => app.Read(f => app.Control<CheckBox>(b).Checked)));
+                Assert.True(boxes.All(b => app.Read(f => app.Get<CheckBox>(b).Checked)));
                 app.Click("ReceiveMode_AllCheck_button");
-                Assert.True(boxes.All(b => !app.Read(f => app.Control<CheckBox>(b).Checked)));
+                Assert.True(boxes.All(b => !app.Read(f => app.Get<CheckBox>(b).Checked)));
 
                 app.Click("ReceiveMode_Write_button");
                 Assert.Equal(0, app.Mem(233, 1)[0]);
                 Assert.Equal("応答モードの書き込みが完了しました。現在の応答モード: なし", app.Status);
                 app.Set("reSpeed_checkBox", true);
                 app.Click("ReceiveMode_Read_button");
-                Assert.False(app.Read(f => app.Control<CheckBox>("reSpeed_checkBox").Checked));
+                Assert.False(app.Read(f => app.Get<CheckBox>("reSpeed_checkBox").Checked));
             }
         }
     }

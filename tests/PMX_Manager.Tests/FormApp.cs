@@ -34,14 +34,12 @@ namespace PMX_Manager.Tests
         // One UI thread runs every Form1 in turn, as a process has one: Mono's Windows Forms keeps
         // the thread it reports BackgroundWorker results to in a static field.
         static readonly BlockingCollection<Action> Work = new BlockingCollection<Action>();
-        static readonly Thread UiThread;
-
         static FormApp()
         {
-            UiThread = StartUiThread();
+            StartUiThread();
         }
 
-        static Thread StartUiThread()
+        static void StartUiThread()
         {
             var ready = new ManualResetEventSlim();
             var thread = new Thread(() =>
@@ -60,7 +58,6 @@ namespace PMX_Manager.Tests
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
             ready.Wait();
-            return thread;
         }
 
         public FormApp(string dir = null)
@@ -219,8 +216,6 @@ namespace PMX_Manager.Tests
         public string Status => Read(f => ((ToolStripStatusLabel)typeof(Form1).GetField("toolStripStatusLabel2", Members).GetValue(f)).Text);
 
         public string Text(string control) => Read(f => ((Control)typeof(Form1).GetField(control, Members).GetValue(f)).Text);
-
-        public T Control<T>(string control) => Get<T>(control);
 
         public void Dispose()
         {

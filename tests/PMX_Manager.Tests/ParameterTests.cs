@@ -12,7 +12,7 @@ namespace PMX_Manager.Tests
     {
         static decimal Nud(FormApp app, string name) => app.Read(f => Form1.paramNudDict[name].Value);
         static void SetNud(FormApp app, string name, decimal value) => app.Do(f => Form1.paramNudDict[name].Value = value);
-        static bool Checked(FormApp app, string name) => app.Read(f => app.Control<RadioButton>(name).Checked);
+        static bool Checked(FormApp app, string name) => app.Read(f => app.Get<RadioButton>(name).Checked);
 
         /// <summary>Answers the 設定 dialog with the memory-write option switched off.</summary>
         public static void MemoryWriteOff(Form dialog)

@@ -112,14 +112,14 @@ namespace PMX_Manager.Tests
                 app.Click("設定toolStripMenuItem");
                 Assert.Equal("設定を反映しました。", app.Messages.Last());
                 Assert.Equal(25m, app.Read(f => Form1.paramNudDict["速度制御Kd"].Increment));
-                Assert.Equal(250, app.Read(f => app.Control<SerialPort>("serialPort1").ReadTimeout));
+                Assert.Equal(250, app.Read(f => app.Get<SerialPort>("serialPort1").ReadTimeout));
             }
             using (var app = new FormApp(dir))
             {
                 Assert.True(app.Get<bool>("TorqueOnWhenConnectedComFlag"));
                 Assert.Equal(20000, app.Get<ushort>("InterpolationControlSettingMax"));
                 Assert.Equal(25m, app.Read(f => Form1.paramNudDict["速度制御Kd"].Increment));
-                Assert.Equal(250, app.Read(f => app.Control<SerialPort>("serialPort1").ReadTimeout));
+                Assert.Equal(250, app.Read(f => app.Get<SerialPort>("serialPort1").ReadTimeout));
                 Form2 settings = app.Get<Form2>("fm2");
                 Assert.Equal(250, settings.ComTimeOut);
             }
@@ -147,7 +147,7 @@ namespace PMX_Manager.Tests
             {
                 app.Connect(line.Port);
                 app.Set("ID_numericUpDown", 7m);
-                SerialPort port = app.Control<SerialPort>("serialPort1");
+                SerialPort port = app.Get<SerialPort>("serialPort1");
                 app.Click("終了ToolStripMenuItem");
                 Assert.Equal("ソフトを閉じますか？", app.Messages.Last());
                 Assert.False(port.IsOpen);
@@ -178,15 +178,15 @@ namespace PMX_Manager.Tests
                 app.Click("SystemWRITE_button");
                 Assert.Equal("SystemWRITEコマンドが正常に完了しました。", app.Messages.Last());
                 Assert.Equal("1000000", app.Text("Baudrate_comboBox"));
-                Assert.Equal(Parity.Even, app.Read(f => app.Control<SerialPort>("serialPort1").Parity));
+                Assert.Equal(Parity.Even, app.Read(f => app.Get<SerialPort>("serialPort1").Parity));
 
                 app.Set("シリアル番号_textBox", "");
                 app.Set("setResponseTime_numericUpDown", 1m);
                 app.Click("SystemREAD_button");
                 Assert.Equal("SystemREADコマンドが正常に完了しました。", app.Messages.Last());
                 Assert.Equal("20000", app.Text("シリアル番号_textBox"));
-                Assert.Equal(50m, app.Read(f => app.Control<NumericUpDown>("setResponseTime_numericUpDown").Value));
-                Assert.Equal(5m, app.Read(f => app.Control<NumericUpDown>("ID_numericUpDown").Value));
+                Assert.Equal(50m, app.Read(f => app.Get<NumericUpDown>("setResponseTime_numericUpDown").Value));
+                Assert.Equal(5m, app.Read(f => app.Get<NumericUpDown>("ID_numericUpDown").Value));
             }
         }
 
@@ -266,7 +266,7 @@ namespace PMX_Manager.Tests
                 app.WaitForMessage("下記のサーボと通信を開始します。");
                 Assert.Equal("1000000", app.Text("Baudrate_comboBox"));
                 Assert.Equal("Even", app.Text("Parity_comboBox"));
-                Assert.Equal(3m, app.Read(f => app.Control<NumericUpDown>("ID_numericUpDown").Value));
+                Assert.Equal(3m, app.Read(f => app.Get<NumericUpDown>("ID_numericUpDown").Value));
                 app.Click("SystemREAD_button");
                 Assert.Equal("SystemREADコマンドが正常に完了しました。", app.Messages.Last());
                 Assert.Equal("20003", app.Text("シリアル番号_textBox"));
@@ -296,7 +296,7 @@ namespace PMX_Manager.Tests
                 app.Connect(line.Port);
                 Assert.Contains("受信：0=fe / 1=fe", app.Text("Log_textBox"));
                 app.Click("ScrolltoLastLine_button");
-                Assert.Equal(app.Text("Log_textBox").Length, app.Read(f => app.Control<TextBox>("Log_textBox").SelectionStart));
+                Assert.Equal(app.Text("Log_textBox").Length, app.Read(f => app.Get<TextBox>("Log_textBox").SelectionStart));
                 app.Click("Log_Clear_button");
                 Assert.Equal("", app.Text("Log_textBox"));
             }
