@@ -92,17 +92,7 @@ namespace PMX_Manager.Tests
             var clock = Stopwatch.StartNew();
             while (!call.IsCompleted)
             {
-                if (Interlocked.CompareExchange(ref watching, 1, 0) == 0)
-                {
-                    try
-                    {
-                        Form.BeginInvoke((Action)AnswerDialogs);
-                    }
-                    catch (InvalidOperationException)
-                    {
-                        // the form has closed while f ran
-                    }
-                }
+                WatchDialogs();
                 Assert.True(clock.ElapsedMilliseconds < timeoutMs, "the form did not finish in time");
                 Thread.Sleep(20);
             }
@@ -122,10 +112,7 @@ namespace PMX_Manager.Tests
             var clock = Stopwatch.StartNew();
             while (!Read(f => Messages.Any(m => m.StartsWith(text))))
             {
-                if (Interlocked.CompareExchange(ref watching, 1, 0) == 0)
-                {
-                    Form.BeginInvoke((Action)AnswerDialogs);
-                }
+                WatchDialogs();
                 Assert.True(clock.ElapsedMilliseconds < timeoutMs, "no message " + text + " among " + string.Join(" | ", Messages));
                 Thread.Sleep(50);
             }
@@ -139,6 +126,22 @@ namespace PMX_Manager.Tests
             ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Members).GetValue(owner)).Text = path;
             ((Button)typeof(FileDialog).GetField("openSaveButton", Members).GetValue(owner)).PerformClick();
         };
+
+        /// <summary>Has the UI thread answer the dialogs open now, unless it is about to already.</summary>
+        void WatchDialogs()
+        {
+            if (Interlocked.CompareExchange(ref watching, 1, 0) == 0)
+            {
+                try
+                {
+                    Form.BeginInvoke((Action)AnswerDialogs);
+                }
+                catch (InvalidOperationException)
+                {
+                    // the form has closed
+                }
+            }
+        }
 
         void AnswerDialogs()
         {
@@ -173,7 +176,7 @@ namespace PMX_Manager.Tests
         /// <summary>Chooses the port and presses 接続; the Read All it offers is accepted.</summary>
         public void Connect(string port)
         {
-            Do(f => ((Control)typeof(Form1).GetField("COM_comboBox", Members).GetValue(f)).Text = port);
+            Do(f => ((Control)Field(f, "COM_comboBox")).Text = port);
             Click("ComConnect_button");
         }
 
@@ -182,7 +185,7 @@ namespace PMX_Manager.Tests
         {
             Do(f =>
             {
-                object c = typeof(Form1).GetField(control, Members).GetValue(f);
+                object c = Field(f, control);
                 string property = c is CheckBox || c is RadioButton ? "Checked" : c is NumericUpDown || c is TrackBar ? "Value" : "Text";
                 c.GetType().GetProperty(property).SetValue(c, value);
             });
@@ -192,15 +195,13 @@ namespace PMX_Manager.Tests
         public byte[] Mem(int address, int size)
         {
             PMX_Class pmx = Get<PMX_Class>("pmx");
-            int id = Read(f => (int)((NumericUpDown)typeof(Form1).GetField("ID_numericUpDown", Members).GetValue(f)).Value);
+            int id = Read(f => (int)((NumericUpDown)Field(f, "ID_numericUpDown")).Value);
             return Read(f => pmx.PMX_MemREAD(id, address, size).Skip(6).Take(size).ToArray());
         }
 
-        public T Get<T>(string field)
-        {
-            FieldInfo f = typeof(Form1).GetField(field, Members | BindingFlags.Static);
-            return (T)Form.Invoke((Func<object>)(() => f.GetValue(Form)));
-        }
+        static object Field(Form1 form, string name) => typeof(Form1).GetField(name, Members | BindingFlags.Static).GetValue(form);
+
+        public T Get<T>(string field) => Read(f => (T)Field(f, field));
 
         /// <summary>Reads a value off the form on the UI thread.</summary>
         public T Read<T>(Func<Form1, T> read)
@@ -213,9 +214,9 @@ namespace PMX_Manager.Tests
             Run(() => { action(Form); return null; });
         }
 
-        public string Status => Read(f => ((ToolStripStatusLabel)typeof(Form1).GetField("toolStripStatusLabel2", Members).GetValue(f)).Text);
+        public string Status => Read(f => ((ToolStripStatusLabel)Field(f, "toolStripStatusLabel2")).Text);
 
-        public string Text(string control) => Read(f => ((Control)typeof(Form1).GetField(control, Members).GetValue(f)).Text);
+        public string Text(string control) => Read(f => ((Control)Field(f, control)).Text);
 
         public void Dispose()
         {
