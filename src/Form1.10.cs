@@ -324,7 +324,7 @@ namespace PMX_Manager
 
             //時間測定
             DateTime dt = DateTime.Now;
-            data_minit = dt.ToString("mm");
+            data_minit = (dt.Hour * 60 + dt.Minute).ToString();
             data_second = dt.ToString("ss");
             data_mmsecond = dt.ToString("fff");
         }
