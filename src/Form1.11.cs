@@ -843,10 +843,9 @@ namespace PMX_Manager
                             }
                             catch
                             {
-                                // A failure to open the port ends the search silently. The
-                                // completion handler then reports that no servo was found unless
-                                // an earlier pair succeeded.
-                                return;
+                                // A failure to open the port ends the search. The completion
+                                // handler then reports the error and restores the connection.
+                                throw;
                             }
 
                             if (!serialPort1.IsOpen)
@@ -1022,6 +1021,14 @@ namespace PMX_Manager
                     DisplayErrorMessage("サーボが見つかりませんでした。\r\n");
                     SearchResult_textBox.AppendText("サーボが見つかりませんでした。\r\n\r\n");
                 }
+            }
+
+            if (e.Cancelled || e.Error != null || !searchResult)
+            {
+                ComClose();
+                serialPort1.ReadTimeout = ComTimeOut;
+                serialPort1.WriteTimeout = ComTimeOut;
+                ComConnect();
             }
 
             toolStripProgressBar1.Value = 0;
