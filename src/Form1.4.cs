@@ -448,8 +448,9 @@ namespace PMX_Manager
         {
             // This runs on the UI thread, so the save dialog and status controls can be used here.
             string argument = "";
-            // The choice rests on ExcelMake_Cancel_Flag alone, not on e.Cancelled.
-            if (ExcelMake_Cancel_Flag == false)
+            // Saving needs the cancel flag clear and a worker that neither cancelled nor failed.
+            bool export_ok = ExcelMake_Cancel_Flag == false && !e.Cancelled && e.Error == null;
+            if (export_ok)
             {
                 DateTime dt = DateTime.Now;
                 String fm_Year = dt.ToString("yyyy");
@@ -484,17 +485,17 @@ namespace PMX_Manager
                 }
             }
 
-            wb.Close(false);
-            ExcelApp.Quit();
+            if (wb != null) wb.Close(false);
+            if (ExcelApp != null) ExcelApp.Quit();
 
             // アンマネージ オブジェクトの解放
-            Marshal.ReleaseComObject(ws);
+            if (ws != null) Marshal.ReleaseComObject(ws);
             // Objects are released in reverse order of acquisition. GC.Collect then finalizes any
             // leftover wrappers so the hidden Excel process can exit.
-            Marshal.ReleaseComObject(shs);
-            Marshal.ReleaseComObject(wb);
-            Marshal.ReleaseComObject(wbs);
-            Marshal.ReleaseComObject(ExcelApp);
+            if (shs != null) Marshal.ReleaseComObject(shs);
+            if (wb != null) Marshal.ReleaseComObject(wb);
+            if (wbs != null) Marshal.ReleaseComObject(wbs);
+            if (ExcelApp != null) Marshal.ReleaseComObject(ExcelApp);
 
             ws = null;
             shs = null;
@@ -508,7 +509,7 @@ namespace PMX_Manager
             ExcelMaking_Flag = false;
             //ボタンの表示を変える
             MotorREAD_Log_button.Text = "Log";
-            if (ExcelMake_Cancel_Flag == false)
+            if (export_ok)
             {
                 toolStripStatusLabel2.Text = "Excelの出力が完了しました。";
             }
