@@ -768,6 +768,8 @@ namespace PMX_Manager
             return true;
         }
 
+        private bool initialValueTabChecking = false;
+
         /// <summary>
         /// Loads the per-model default values from an initial-value file in the working directory,
         /// chosen by product number. Unknown numbers are refused. On success InitalReadCompleted
@@ -801,9 +803,14 @@ namespace PMX_Manager
             try
             {
                 var data = from item in XElement.Load(filename).Elements("ServoParam") select item;
-                // The initial-value file goes through the same tag check, so an older
-                // initial-value file would itself be upgraded here.
-                if (!xml_ServoParam_TabCheck(filename)) { return false; }
+                // The initial-value file goes through the same tag check. An older
+                // initial-value file would need itself loaded to be upgraded, so it is refused.
+                if (initialValueTabChecking) { return false; }
+                initialValueTabChecking = true;
+                bool tabChecked;
+                try { tabChecked = xml_ServoParam_TabCheck(filename); }
+                finally { initialValueTabChecking = false; }
+                if (!tabChecked) { return false; }
                 Log_textBox.AppendText(servoNo + "初期値ファイル読み出し" + "\r\n");
                 foreach (var item in data)
                 {
