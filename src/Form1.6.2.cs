@@ -907,11 +907,12 @@ namespace PMX_Manager
                 }
             }
             
-            // Unlike the control mode write, a -1 here only shows a message. The read-back check
-            // below still decides the result.
+            // As in the control mode write, a -1 here shows a message and aborts before the
+            // read-back check below.
             if (rm[0] == -1)
             {
                 DisplayErrorMessage(MemName + msgList.MemWRITE02Status);
+                return false;
             }
 
             //データ書き込み後に書かれた値が意図したものかどうかチェック
