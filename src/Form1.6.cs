@@ -578,6 +578,8 @@ namespace PMX_Manager
 
             int[] rx_mt = new int[8];
 
+            if (DataWriteRead_timer != null) DataWriteRead_timer.Start();
+
             Log_textBox.AppendText("rx\r\n");
             // rx_bg must hold at least 25 bytes here.
             for (int i = 0; i < 25; i++) Log_textBox.AppendText(rx_bg[i].ToString() + " ");
@@ -646,7 +648,7 @@ namespace PMX_Manager
                 }
                 // The timer is stopped before the worker starts, so the tick handler cannot shift
                 // the same buffers while DoWork is shifting them.
-                DataWriteRead_StopTimer();
+                DataWriteRead_timer.Stop();
                 DataWriteRead_BGWorker.RunWorkerAsync(100);
             }
             else
@@ -689,6 +691,7 @@ namespace PMX_Manager
             {
                 DataWriteRead_timer.Stop();
                 DataWriteRead_timer.Dispose();
+                DataWriteRead_timer = null;
                 Log_textBox.AppendText("DataWriteRead_Timerをストップしました。\r\n");
             }
         }
