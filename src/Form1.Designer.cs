@@ -2661,6 +2661,11 @@ namespace PMX_Manager
             0,
             0,
             0});
+            this.中央値オフセット_numericUpDown.Minimum = new decimal(new int[] {
+            32000,
+            0,
+            0,
+            -2147483648});
             this.中央値オフセット_numericUpDown.Name = "中央値オフセット_numericUpDown";
             this.中央値オフセット_numericUpDown.Size = new System.Drawing.Size(70, 19);
             this.中央値オフセット_numericUpDown.TabIndex = 248;
