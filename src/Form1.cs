@@ -192,6 +192,7 @@ namespace PMX_Manager
                             "parity",
                             "servo_id",
                             "all_read_check",
+                            "torqueon_write_check",
                             "memwrite_when_torqueon",
                             "real_time_control",
                             "Pos_PID_SettingGain_Max",
