@@ -243,7 +243,12 @@ namespace PMX_Manager
             pen_swb.Dispose();
             graph.Dispose();
 
+            Image oldImage = Graph_pictureBox.Image;
             Graph_pictureBox.Image = canvas;
+            if (oldImage != null)
+            {
+                oldImage.Dispose();
+            }
         }
 
         /// <summary>
