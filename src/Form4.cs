@@ -164,7 +164,9 @@ namespace PMX_Manager
 
             // A fresh bitmap is built each call and swapped in whole, so the picture box never
             // shows a half-drawn frame.
+            Image oldImage = Graph_pictureBox.Image;
             Graph_pictureBox.Image = myBitmap;
+            if (oldImage != null) oldImage.Dispose();
         }
 
         /// <summary>
