@@ -14,8 +14,10 @@ namespace PMX_Manager
             // DirPath stays empty when the export was cancelled, so Process.Start fails and is
             // caught silently.
             string DirPath = "";
+            // Saving needs the cancel flag clear and a worker that neither cancelled nor failed.
+            bool export_ok = !ExcelMake_Cancel_Flag && !e.Cancelled && e.Error == null;
 
-            if (!ExcelMake_Cancel_Flag)
+            if (export_ok)
             {
                 DateTime dt = DateTime.Now;
                 string yyyy = dt.ToString("yyyy");
@@ -49,15 +51,15 @@ namespace PMX_Manager
 
             // The workbook is closed without saving, whether or not SaveAs ran. A cancelled dialog
             // discards the data.
-            wb.Close(false, Type.Missing, Type.Missing);
-            ExcelApp.Quit();
+            if (wb != null) wb.Close(false, Type.Missing, Type.Missing);
+            if (ExcelApp != null) ExcelApp.Quit();
 
             // Excel関連のCOMオブジェクトを解放する
-            System.Runtime.InteropServices.Marshal.ReleaseComObject(ws);
-            System.Runtime.InteropServices.Marshal.ReleaseComObject(shs);
-            System.Runtime.InteropServices.Marshal.ReleaseComObject(wb);
-            System.Runtime.InteropServices.Marshal.ReleaseComObject(wbs);
-            System.Runtime.InteropServices.Marshal.ReleaseComObject(ExcelApp);
+            if (ws != null) System.Runtime.InteropServices.Marshal.ReleaseComObject(ws);
+            if (shs != null) System.Runtime.InteropServices.Marshal.ReleaseComObject(shs);
+            if (wb != null) System.Runtime.InteropServices.Marshal.ReleaseComObject(wb);
+            if (wbs != null) System.Runtime.InteropServices.Marshal.ReleaseComObject(wbs);
+            if (ExcelApp != null) System.Runtime.InteropServices.Marshal.ReleaseComObject(ExcelApp);
             ws = null;
             shs = null;
             wb = null;
@@ -71,7 +73,7 @@ namespace PMX_Manager
             MotorREAD_Log_button.Text = "Log";
             toolStripProgressBar1.Value = 0;
 
-            if (!ExcelMake_Cancel_Flag)
+            if (export_ok)
             {
                 toolStripStatusLabel2.Text = "Excelの出力が完了しました。";
             }
