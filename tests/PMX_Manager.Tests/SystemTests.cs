@@ -70,6 +70,11 @@ namespace PMX_Manager.Tests
                 Assert.False((bool)app.Call("xml_ServoParam_FileOpen", unknown));
                 Assert.StartsWith("このサーボはこのマネージャソフトで使用できません。", app.Messages[app.Messages.Count - 2]);
                 Assert.Equal("101", (string)XElement.Load(unknown).Element("ServoParam").Element("ManagerVersion"));
+
+                // An initial-value file in an older format is refused, not upgraded from itself.
+                File101(app, "Servo_InitialValue_11111-9204.xml", "11111-9204", 1);
+                Assert.False((bool)app.Call("xml_ServoParam_FileOpen", File101(app, "old2.xml", "11111-9204", 777)));
+                Assert.Equal("初期値ファイルが見つからなかったため処理を中止します。", app.Messages.Last());
             }
         }
 
@@ -284,6 +289,9 @@ namespace PMX_Manager.Tests
                 app.Click("StstemSearchCancel_button");
                 app.WaitForMessage("検索処理をキャンセルしました。");
                 Assert.Contains("検索処理をキャンセルしました。", app.Text("SearchResult_textBox"));
+                // The port is back at the line settings it had before the search.
+                app.Click("SystemREAD_button");
+                Assert.Equal("SystemREADコマンドが正常に完了しました。", app.Messages.Last());
             }
         }
 
