@@ -93,14 +93,14 @@ namespace PMX_Manager
 
                     //TextBox
                     string[] LimitItem = ServoParam1100_Element(PARAM_ITEM[i]);
-                    TextBox LimitMax = LimitTboxDict[LimitItem[0]];
-                    TextBox LimitMin = LimitTboxDict[LimitItem[1]];
+                    TextBox LimitMin = LimitTboxDict[LimitItem[0]];
+                    TextBox LimitMax = LimitTboxDict[LimitItem[1]];
 
                     //上下限値を設定
-                    num.Minimum = int.Parse(LimitMax.Text);
+                    num.Minimum = int.Parse(LimitMin.Text);
                     // This runs after the text boxes are filled by the reads above, so the ranges
                     // follow the values just read from the servo.
-                    num.Maximum = int.Parse(LimitMin.Text);
+                    num.Maximum = int.Parse(LimitMax.Text);
                 }
                 catch (Exception ex)
                 {
