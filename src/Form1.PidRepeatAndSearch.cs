@@ -839,16 +839,9 @@ namespace PMX_Manager
                                     return;
                             }
 
-                            try
-                            {
-                                serialPort1.Open();
-                            }
-                            catch
-                            {
-                                // A failure to open the port ends the search. The completion
-                                // handler then reports the error and restores the connection.
-                                throw;
-                            }
+                            // A failure to open the port ends the search. The completion handler
+                            // then reports the error and restores the connection.
+                            serialPort1.Open();
 
                             if (!serialPort1.IsOpen)
                             {
