@@ -22,7 +22,7 @@ namespace PMX_Manager.Tests
                 Assert.Equal("100", (string)menu.Element("ComTimeOut"));
                 Assert.Equal("115200", app.Text("Baudrate_comboBox"));
 
-                // Form1_Load fills the tables the jobs look names up in.
+                // Form1_Load fills the tables the handlers look names up in.
                 var address = app.Get<Dictionary<string, int>>("servoParamAddress");
                 Assert.Equal(address.Count, address.Values.Distinct().Count());
                 Assert.Equal(24, app.Get<Dictionary<string, TextBox>>("LimitTboxDict").Count);
